@@ -1,0 +1,106 @@
+using System.Collections.Generic;
+namespace Braredex.Vikings.Server.API.Dictionary
+{
+   public enum ItemType
+   {
+      /// <summary>
+      /// Undefined (0) is the value of an unset field. Several names also appear in other enums
+      /// with different numbers. For example, MarchSpeed is 47 here but 7 in ResearchType, so
+      /// convert between them by name, not by casting.
+      /// </summary>
+      Undefined = 0,
+      MoveBuilding = 1,
+      HeroXp = 2,
+      HeroXpBonus = 3,
+      HeroPointsClear = 4,
+      RefreshRegularTask = 5,
+      /// <summary>
+      /// Resource members here run Food, Wood, Metal, Stone, Silver, which is not ResourceType's
+      /// order. ResourceType.Wood is 1, but ProductionWood is 17 and ResourceWood is 25.
+      /// </summary>
+      RefreshAllianceTask = 6,
+      RefreshVipTask = 7,
+      CityMoveRandom = 8,
+      CityMove = 9,
+      UserRename = 10,
+      HeroRename = 11,
+      CityRename = 12,
+      HeroSkin = 13,
+      AllianceRename = 14,
+      UsageReduceResource = 15,
+      ProductionFood = 16,
+      ProductionWood = 17,
+      ProductionMetal = 18,
+      ProductionStone = 19,
+      ProductionSilver = 20,
+      CityInventoryIncrease = 21,
+      BuildingDestroy = 22,
+      BookmarkIncreaseQuatity = 23,
+      ResourceFood = 24,
+      ResourceWood = 25,
+      ResourceMetal = 26,
+      ResourceStone = 27,
+      ResourceSilver = 28,
+      Fishka = 29,
+      SpeedUp = 30,
+      SpeedUpMarch = 31,
+      NonAggression = 32,
+      AttackIncrease = 33,
+      DefenceIncrease = 34,
+      MarchUnitsQuantity = 35,
+      MarchReturn = 36,
+      Vip = 37,
+      ItemsContainer = 38,
+      AllianceUpdateGerb = 39,
+      ProductionResources = 40,
+      VipActivate = 41,
+      NewbieTeleport = 42,
+      UserAvatar = 43,
+      Material = 44,
+      RandomMaterial = 45,
+      ExploreIncrese = 46,
+      MarchSpeed = 47,
+      TrainSpeed = 48,
+      ConstructSpeed = 49,
+      ConstructQuantityIncrease = 50,
+      ExploreQuantityIncrease = 51,
+      MilitaryBlockBuild = 52,
+      AssaultExtend = 53,
+      AddSpellPower = 54,
+      HeroFantom = 55,
+      JewelryRemove = 56,
+      RandomJewelry = 57,
+      CitySkin = 58,
+      AttackIncreaseMonster = 59,
+      ItemPresentContainer = 60,
+      ItemKingdomBattleTeleport = 61,
+      ItemKingdomBattleHome = 62,
+      PointsForSet = 63,
+      ActivateSet = 64,
+      ChangeFraction = 65,
+      Act = 66,
+      AllianceSpeedup = 67,
+      AllianceCityRename = 68,
+      RestoreSpellPower = 69,
+      /// <summary>
+      /// These follow the same Food-first order as ResourceFood through ResourceSilver (24 to 28).
+      /// </summary>
+      AllianceResourceFood = 70,
+      AllianceResourceWood = 71,
+      AllianceResourceMetal = 72,
+      AllianceResourceStone = 73,
+      AllianceResourceSilver = 74,
+      AllianceCityCannon = 75,
+      AllianceCityArmorResearchRecipe = 76,
+      ArmorHeroStealth = 77,
+      CityShieldScanner = 78,
+      DepotMiningSpeed = 79,
+      BoostItem = 80,
+      AttackEnemyDecrease = 81,
+      DefenceEnemyDecrease = 82,
+      HealthEnemyDecrease = 83,
+      BuildingUpgrade = 84,
+      ResearchUpgrade = 85,
+      LocationShield = 86
+   }
+}
