@@ -37,12 +37,9 @@ namespace Braredex.Vikings.Server.API.Tests
       [Fact]
       public void SegmentTypeIsProposalTypeLessOne()
       {
-         foreach (var segment in Enum.GetValues<SegmentType>())
+         foreach (var segment in Enum.GetValues<SegmentType>()[1..])
          {
-            if (segment != SegmentType.Undefined)
-            {
-               Assert.Equal((int)Enum.Parse<ProposalType>(segment.ToString()) - 1, (int)segment);
-            }
+            Assert.Equal((int)Enum.Parse<ProposalType>(segment.ToString()) - 1, (int)segment);
          }
       }
 
