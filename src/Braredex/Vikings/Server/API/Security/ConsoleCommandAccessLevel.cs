@@ -1,4 +1,3 @@
-using System.Security.Cryptography;
 namespace Braredex.Vikings.Server.API.Security
 {
    /// <summary>
