@@ -13,10 +13,6 @@ namespace Braredex.Vikings.Server.API.Dictionary
       HeroXpBonus = 3,
       HeroPointsClear = 4,
       RefreshRegularTask = 5,
-      /// <summary>
-      /// Resource members here run Food, Wood, Metal, Stone, Silver, which is not ResourceType's
-      /// order. ResourceType.Wood is 1, but ProductionWood is 17 and ResourceWood is 25.
-      /// </summary>
       RefreshAllianceTask = 6,
       RefreshVipTask = 7,
       CityMoveRandom = 8,
@@ -27,6 +23,10 @@ namespace Braredex.Vikings.Server.API.Dictionary
       HeroSkin = 13,
       AllianceRename = 14,
       UsageReduceResource = 15,
+      /// <summary>
+      /// Resource members here run Food, Wood, Metal, Stone, Silver, which is not ResourceType's
+      /// order. ResourceType.Wood is 1, but ProductionWood is 17 and ResourceWood is 25.
+      /// </summary>
       ProductionFood = 16,
       ProductionWood = 17,
       ProductionMetal = 18,
